@@ -1,0 +1,5 @@
+namespace Zaldaro.ApplicationSettings {
+    public interface IApplicationSettings {
+        T Get<T>(string column);
+    }
+}

@@ -1,0 +1,5 @@
+namespace Zaldaro.Features {
+    public interface IFeature {
+        bool Enabled { get; }
+    }
+}
